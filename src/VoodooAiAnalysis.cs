@@ -6,7 +6,6 @@ namespace VoodooAiDesktop
     using System.Windows.Forms;
     using Microsoft.ML;
     using Microsoft.ML.Data;
-    using VoodooAiDesktop;
     
 
     public class VoodooAiAnalysis
